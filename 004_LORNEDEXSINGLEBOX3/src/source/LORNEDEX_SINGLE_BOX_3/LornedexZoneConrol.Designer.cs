@@ -80,7 +80,7 @@ namespace DorleBex
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.BackgroundImage = global::DorleBex.Properties.Resources.LORNEDEX_RoomButton1;
+            this.BackgroundImage = global::DrareTor.Properties.Resources.LORNEDEX_RoomButton1;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.Controls.Add(this.lblVolumeControl);
             this.Controls.Add(this.lblSourceText);

@@ -130,7 +130,7 @@ namespace StardrawController
 				Rend3Instance.Product = StreamNet_RCProductClass;
 				Rend3Instance.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance);
@@ -160,7 +160,7 @@ namespace StardrawController
 				Rend3Instance1.Product = StreamNet_RCProductClass1;
 				Rend3Instance1.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance1.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance1.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance1.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance1);
@@ -190,7 +190,7 @@ namespace StardrawController
 				Rend3Instance2.Product = StreamNet_RCProductClass2;
 				Rend3Instance2.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance2.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance2.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance2.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance2);
@@ -220,7 +220,7 @@ namespace StardrawController
 				Rend3Instance3.Product = StreamNet_RCProductClass3;
 				Rend3Instance3.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance3.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance3.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance3.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance3);
@@ -250,7 +250,7 @@ namespace StardrawController
 				Rend3Instance4.Product = StreamNet_RCProductClass4;
 				Rend3Instance4.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance4.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance4.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance4.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance4);
@@ -280,7 +280,7 @@ namespace StardrawController
 				Rend3Instance5.Product = StreamNet_RCProductClass5;
 				Rend3Instance5.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance5.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance5.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance5.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance5);
@@ -310,7 +310,7 @@ namespace StardrawController
 				Rend3Instance6.Product = StreamNet_RCProductClass6;
 				Rend3Instance6.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance6.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance6.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance6.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance6);
@@ -340,7 +340,7 @@ namespace StardrawController
 				Rend3Instance7.Product = StreamNet_RCProductClass7;
 				Rend3Instance7.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance7.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance7.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance7.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance7);
@@ -370,7 +370,7 @@ namespace StardrawController
 				Rend3Instance8.Product = StreamNet_RCProductClass8;
 				Rend3Instance8.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance8.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance8.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance8.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance8);
@@ -400,7 +400,7 @@ namespace StardrawController
 				Rend3Instance9.Product = StreamNet_RCProductClass9;
 				Rend3Instance9.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance9.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance9.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance9.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance9);
@@ -430,7 +430,7 @@ namespace StardrawController
 				Rend3Instance10.Product = StreamNet_RCProductClass10;
 				Rend3Instance10.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance10.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance10.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance10.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance10);
@@ -460,7 +460,7 @@ namespace StardrawController
 				Rend3Instance11.Product = StreamNet_RCProductClass11;
 				Rend3Instance11.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance11.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance11.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance11.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance11);
@@ -490,7 +490,7 @@ namespace StardrawController
 				Rend3Instance12.Product = StreamNet_RCProductClass12;
 				Rend3Instance12.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance12.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance12.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance12.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance12);
@@ -520,7 +520,7 @@ namespace StardrawController
 				Rend3Instance13.Product = StreamNet_RCProductClass13;
 				Rend3Instance13.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance13.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance13.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance13.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance13);
@@ -550,7 +550,7 @@ namespace StardrawController
 				Rend3Instance14.Product = StreamNet_RCProductClass14;
 				Rend3Instance14.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance14.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance14.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance14.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance14);
@@ -580,7 +580,7 @@ namespace StardrawController
 				Rend3Instance15.Product = StreamNet_RCProductClass15;
 				Rend3Instance15.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "RendererName_Grid", "");
 				Rend3Instance15.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "AutoAssign_RendererName", true);
-				Rend3Instance15.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Scene_A);
+				Rend3Instance15.SetPortInstanceProperty(new Guid("a1faf5d2-0456-478d-a887-bd05966859f1"), "Zone_ID", ZoneList.Zone_Auto);
 				
 				
 				PanelApplication.ProductInstances.Add(Rend3Instance15);
@@ -615,7 +615,7 @@ namespace StardrawController
 				Comm4Instance.GUID = new System.Guid("d155164f-3b3a-4cd9-8a35-acf3b1b6af43");
 				Comm4Instance.Name = "StreamNet SC";
 				Comm4Instance.Product = StreamNet_SCProductClass;
-				Comm4Instance.SetPortInstanceProperty(new Guid("e21da928-92f7-471a-b706-abf95dc38dd3"), "AutoAssign_ZoneGroup", ZoneGroup.Group1);
+				Comm4Instance.SetPortInstanceProperty(new Guid("e21da928-92f7-471a-b706-abf95dc38dd3"), "AutoAssign_ZoneGroup", StreamNet_Tools_Custom_DLL_V2.ZoneGroup.Zones_001_016);
 				Comm4Instance.SetPortInstanceProperty(new Guid("e21da928-92f7-471a-b706-abf95dc38dd3"), "IPAddress", "10.15.0.147");
 				Comm4Instance.SetPortInstanceProperty(new Guid("e21da928-92f7-471a-b706-abf95dc38dd3"), "IPPort", 15000);
 				
