@@ -15,7 +15,7 @@ namespace Stardraw.Tcp
 {
     public class TcpInPortInstance : PortInstance
     {
-        public const string HostSetting = "STARDRAW_TCP_HOST";
+        private const string HostSetting = "STARDRAW_TCP_HOST";
         private const int RetryInterval = 2000; // ms between two tries to connect
 
         private readonly object sync = new object();
@@ -89,7 +89,10 @@ namespace Stardraw.Tcp
                 }
                 catch (Exception e)
                 {
-                    Logger.Debug(string.Format("{0} {1}: {2}", ProductInstance.Name, Name, e.Message));
+                    if (open)
+                    {
+                        Logger.Debug(string.Format("{0} {1}: {2}", ProductInstance.Name, Name, e.Message));
+                    }
                 }
                 Disconnect();
                 if (open)
