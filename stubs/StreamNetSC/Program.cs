@@ -99,13 +99,22 @@ namespace StreamNetSC
                 string[] request = line.Substring("#MENU_LIST ".Length).Split(',');
                 MenuList(stream, int.Parse(request[0]), int.Parse(request[1]), request[2]);
             }
-            else if (line.StartsWith("#REGISTER ON,") && renderers.TryGetValue(Between(line, "{{", "}}"), out renderer))
+            else if (line.StartsWith("#REGISTER ON,"))
             {
-                Report(Between(line, "{{", "}}"), renderer);
+                string id = Between(line, "{{", "}}");
+                if (renderers.TryGetValue(id, out renderer))
+                {
+                    Report(id, renderer);
+                }
             }
-            else if (line.StartsWith("#@") && line.IndexOf('#', 2) > 0 && renderers.TryGetValue(line.Substring(2, line.IndexOf('#', 2) - 2), out renderer))
+            else if (line.StartsWith("#@") && line.IndexOf('#', 2) > 0)
             {
-                Command(line.Substring(2, line.IndexOf('#', 2) - 2), renderer, line.Substring(line.IndexOf('#', 2) + 1));
+                int hash = line.IndexOf('#', 2);
+                string id = line.Substring(2, hash - 2);
+                if (renderers.TryGetValue(id, out renderer))
+                {
+                    Command(id, renderer, line.Substring(hash + 1));
+                }
             }
         }
 
