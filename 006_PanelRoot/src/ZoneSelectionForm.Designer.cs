@@ -35,7 +35,6 @@ namespace StardrawController
             this.drareTor.AutoRepeat = true;
             this.drareTor.Location = new System.Drawing.Point(0, 0);
             this.drareTor.Name = "drareTor";
-            this.drareTor.Size = new System.Drawing.Size(790, 411);
             this.drareTor.TabIndex = 0;
             this.drareTor.OnAVMode_Click += new System.EventHandler(this.drareTor_OnAVMode_Click);
             this.drareTor.OnCloseControl_Click += new System.EventHandler(this.drareTor_OnCloseControl_Click);
@@ -49,7 +48,6 @@ namespace StardrawController
             // 
             this.dorleBex1.Location = new System.Drawing.Point(0, 0);
             this.dorleBex1.Name = "dorleBex1";
-            this.dorleBex1.Size = new System.Drawing.Size(190, 93);
             this.dorleBex1.TabIndex = 1;
             this.dorleBex1.Load += new System.EventHandler(this.dorleBex1_Load);
             this.dorleBex1.OnZoneControlClick += new System.EventHandler(this.dorleBex1_OnZoneControlClick);
@@ -58,7 +56,6 @@ namespace StardrawController
             // 
             this.dorleBex2.Location = new System.Drawing.Point(200, 0);
             this.dorleBex2.Name = "dorleBex2";
-            this.dorleBex2.Size = new System.Drawing.Size(190, 93);
             this.dorleBex2.TabIndex = 2;
             this.dorleBex2.Load += new System.EventHandler(this.dorleBex2_Load);
             this.dorleBex2.OnZoneControlClick += new System.EventHandler(this.dorleBex2_OnZoneControlClick);
@@ -67,7 +64,6 @@ namespace StardrawController
             // 
             this.dorleBex3.Location = new System.Drawing.Point(400, 0);
             this.dorleBex3.Name = "dorleBex3";
-            this.dorleBex3.Size = new System.Drawing.Size(190, 93);
             this.dorleBex3.TabIndex = 3;
             this.dorleBex3.Load += new System.EventHandler(this.dorleBex3_Load);
             this.dorleBex3.OnZoneControlClick += new System.EventHandler(this.dorleBex3_OnZoneControlClick);
@@ -76,7 +72,6 @@ namespace StardrawController
             // 
             this.dorleBex4.Location = new System.Drawing.Point(600, 0);
             this.dorleBex4.Name = "dorleBex4";
-            this.dorleBex4.Size = new System.Drawing.Size(190, 93);
             this.dorleBex4.TabIndex = 4;
             this.dorleBex4.Load += new System.EventHandler(this.dorleBex4_Load);
             this.dorleBex4.OnZoneControlClick += new System.EventHandler(this.dorleBex4_OnZoneControlClick);
@@ -85,7 +80,6 @@ namespace StardrawController
             // 
             this.dorleBex5.Location = new System.Drawing.Point(0, 106);
             this.dorleBex5.Name = "dorleBex5";
-            this.dorleBex5.Size = new System.Drawing.Size(190, 93);
             this.dorleBex5.TabIndex = 5;
             this.dorleBex5.Load += new System.EventHandler(this.dorleBex5_Load);
             this.dorleBex5.OnZoneControlClick += new System.EventHandler(this.dorleBex5_OnZoneControlClick);
@@ -94,7 +88,6 @@ namespace StardrawController
             // 
             this.dorleBex6.Location = new System.Drawing.Point(200, 106);
             this.dorleBex6.Name = "dorleBex6";
-            this.dorleBex6.Size = new System.Drawing.Size(190, 93);
             this.dorleBex6.TabIndex = 6;
             this.dorleBex6.Load += new System.EventHandler(this.dorleBex6_Load);
             this.dorleBex6.OnZoneControlClick += new System.EventHandler(this.dorleBex6_OnZoneControlClick);
@@ -103,7 +96,6 @@ namespace StardrawController
             // 
             this.dorleBex7.Location = new System.Drawing.Point(400, 106);
             this.dorleBex7.Name = "dorleBex7";
-            this.dorleBex7.Size = new System.Drawing.Size(190, 93);
             this.dorleBex7.TabIndex = 7;
             this.dorleBex7.Load += new System.EventHandler(this.dorleBex7_Load);
             this.dorleBex7.OnZoneControlClick += new System.EventHandler(this.dorleBex7_OnZoneControlClick);
@@ -112,7 +104,6 @@ namespace StardrawController
             // 
             this.dorleBex8.Location = new System.Drawing.Point(600, 106);
             this.dorleBex8.Name = "dorleBex8";
-            this.dorleBex8.Size = new System.Drawing.Size(190, 93);
             this.dorleBex8.TabIndex = 8;
             this.dorleBex8.Load += new System.EventHandler(this.dorleBex8_Load);
             this.dorleBex8.OnZoneControlClick += new System.EventHandler(this.dorleBex8_OnZoneControlClick);
@@ -121,7 +112,6 @@ namespace StardrawController
             // 
             this.dorleBex9.Location = new System.Drawing.Point(0, 212);
             this.dorleBex9.Name = "dorleBex9";
-            this.dorleBex9.Size = new System.Drawing.Size(190, 93);
             this.dorleBex9.TabIndex = 9;
             this.dorleBex9.Load += new System.EventHandler(this.dorleBex9_Load);
             this.dorleBex9.OnZoneControlClick += new System.EventHandler(this.dorleBex9_OnZoneControlClick);
@@ -130,7 +120,6 @@ namespace StardrawController
             // 
             this.dorleBex10.Location = new System.Drawing.Point(200, 212);
             this.dorleBex10.Name = "dorleBex10";
-            this.dorleBex10.Size = new System.Drawing.Size(190, 93);
             this.dorleBex10.TabIndex = 10;
             this.dorleBex10.Load += new System.EventHandler(this.dorleBex10_Load);
             this.dorleBex10.OnZoneControlClick += new System.EventHandler(this.dorleBex10_OnZoneControlClick);
@@ -139,7 +128,6 @@ namespace StardrawController
             // 
             this.dorleBex11.Location = new System.Drawing.Point(400, 212);
             this.dorleBex11.Name = "dorleBex11";
-            this.dorleBex11.Size = new System.Drawing.Size(190, 93);
             this.dorleBex11.TabIndex = 11;
             this.dorleBex11.Load += new System.EventHandler(this.dorleBex11_Load);
             this.dorleBex11.OnZoneControlClick += new System.EventHandler(this.dorleBex11_OnZoneControlClick);
@@ -148,7 +136,6 @@ namespace StardrawController
             // 
             this.dorleBex12.Location = new System.Drawing.Point(600, 212);
             this.dorleBex12.Name = "dorleBex12";
-            this.dorleBex12.Size = new System.Drawing.Size(190, 93);
             this.dorleBex12.TabIndex = 12;
             this.dorleBex12.Load += new System.EventHandler(this.dorleBex12_Load);
             this.dorleBex12.OnZoneControlClick += new System.EventHandler(this.dorleBex12_OnZoneControlClick);
@@ -157,7 +144,6 @@ namespace StardrawController
             // 
             this.dorleBex13.Location = new System.Drawing.Point(0, 318);
             this.dorleBex13.Name = "dorleBex13";
-            this.dorleBex13.Size = new System.Drawing.Size(190, 93);
             this.dorleBex13.TabIndex = 13;
             this.dorleBex13.Load += new System.EventHandler(this.dorleBex13_Load);
             this.dorleBex13.OnZoneControlClick += new System.EventHandler(this.dorleBex13_OnZoneControlClick);
@@ -166,7 +152,6 @@ namespace StardrawController
             // 
             this.dorleBex14.Location = new System.Drawing.Point(200, 318);
             this.dorleBex14.Name = "dorleBex14";
-            this.dorleBex14.Size = new System.Drawing.Size(190, 93);
             this.dorleBex14.TabIndex = 14;
             this.dorleBex14.Load += new System.EventHandler(this.dorleBex14_Load);
             this.dorleBex14.OnZoneControlClick += new System.EventHandler(this.dorleBex14_OnZoneControlClick);
@@ -175,7 +160,6 @@ namespace StardrawController
             // 
             this.dorleBex15.Location = new System.Drawing.Point(400, 318);
             this.dorleBex15.Name = "dorleBex15";
-            this.dorleBex15.Size = new System.Drawing.Size(190, 93);
             this.dorleBex15.TabIndex = 15;
             this.dorleBex15.Load += new System.EventHandler(this.dorleBex15_Load);
             this.dorleBex15.OnZoneControlClick += new System.EventHandler(this.dorleBex15_OnZoneControlClick);
@@ -184,7 +168,6 @@ namespace StardrawController
             // 
             this.dorleBex16.Location = new System.Drawing.Point(600, 318);
             this.dorleBex16.Name = "dorleBex16";
-            this.dorleBex16.Size = new System.Drawing.Size(190, 93);
             this.dorleBex16.TabIndex = 16;
             this.dorleBex16.Load += new System.EventHandler(this.dorleBex16_Load);
             this.dorleBex16.OnZoneControlClick += new System.EventHandler(this.dorleBex16_OnZoneControlClick);

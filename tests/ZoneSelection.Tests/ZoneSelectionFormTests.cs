@@ -6,6 +6,11 @@ namespace ZoneSelection.Tests
 {
     public class ZoneSelectionFormTests
     {
+        private static bool Inside(Control outer, Control inner)
+        {
+            return outer.RectangleToScreen(outer.ClientRectangle).Contains(inner.RectangleToScreen(inner.ClientRectangle));
+        }
+
         [Fact]
         public void A_zone_button_shows_its_renderers_name_volume_and_source()
         {
@@ -19,6 +24,7 @@ namespace ZoneSelection.Tests
                 peer.Send(":Kitchen#REPORT {{ vol=\"35\"}}", ":Kitchen#REPORT {{ currentSource=\"FM Tuner\"}}");
                 Panel.Pump(() => button.SourceName == "FM Tuner");
                 Assert.Equal("35%", button.Volume);
+                Assert.True(Inside(button, Panel.Find<Label>(button, "lblVolumeControl")));
             }
         }
 
@@ -69,7 +75,10 @@ namespace ZoneSelection.Tests
                 Panel.Pump(() => zoneControl.VolumeIndicator == 42);
                 Assert.True(zoneControl.AVModeState && !zoneControl.VolumeMuteState);
 
-                Panel.Click(Panel.Find<Button>(zoneControl, "btnCloseControl"));
+                // at any font the zone control lies whole in the window, its right-hand column in it
+                Button close = Panel.Find<Button>(zoneControl, "btnCloseControl");
+                Assert.True(Inside(form, zoneControl) && Inside(zoneControl, close));
+                Panel.Click(close);
                 Assert.False(zoneControl.Visible);
             }
         }
