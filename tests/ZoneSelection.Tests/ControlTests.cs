@@ -28,6 +28,10 @@ namespace ZoneSelection.Tests
 
             Panel.Click(Panel.Find<Button>(control, "btnSourceSelection"));
             Assert.Equal("S2", selected);
+
+            // a new list as long as the last one still shows its own names
+            control.SourceNames = new List<string> { "T1", "T2", "T3", "T4", "T5", "T6", "T7" };
+            Assert.Equal(new[] { "T6", "T7", "", "", "" }, Page(control));
         }
 
         [Fact]

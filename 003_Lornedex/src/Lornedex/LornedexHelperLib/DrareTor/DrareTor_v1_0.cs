@@ -617,6 +617,10 @@ namespace DrareTor
                     clearSourceList();
                 }
             }
+            else if (nCount > 0)
+            {
+                pageSourceList(nCurrentPage);	// Same count, but the list may hold new names
+            }
             if (nCount > 0)
             {
                 IsTop = (nCurrentPage == 1);
