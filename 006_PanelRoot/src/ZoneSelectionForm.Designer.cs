@@ -11,166 +11,166 @@ namespace StardrawController
         private void InitializeComponent()
         {
             this.variableStore = new Stardraw.Control.VariableStore();
-            this.drareTor = new DrareTor.DrareTor();
-            this.dorleBex1 = new DorleBex.DorleBex();
-            this.dorleBex2 = new DorleBex.DorleBex();
-            this.dorleBex3 = new DorleBex.DorleBex();
-            this.dorleBex4 = new DorleBex.DorleBex();
-            this.dorleBex5 = new DorleBex.DorleBex();
-            this.dorleBex6 = new DorleBex.DorleBex();
-            this.dorleBex7 = new DorleBex.DorleBex();
-            this.dorleBex8 = new DorleBex.DorleBex();
-            this.dorleBex9 = new DorleBex.DorleBex();
-            this.dorleBex10 = new DorleBex.DorleBex();
-            this.dorleBex11 = new DorleBex.DorleBex();
-            this.dorleBex12 = new DorleBex.DorleBex();
-            this.dorleBex13 = new DorleBex.DorleBex();
-            this.dorleBex14 = new DorleBex.DorleBex();
-            this.dorleBex15 = new DorleBex.DorleBex();
-            this.dorleBex16 = new DorleBex.DorleBex();
+            this.zoneControl = new ZoneControl.ZoneControl();
+            this.zoneButton1 = new ZoneButton.ZoneButton();
+            this.zoneButton2 = new ZoneButton.ZoneButton();
+            this.zoneButton3 = new ZoneButton.ZoneButton();
+            this.zoneButton4 = new ZoneButton.ZoneButton();
+            this.zoneButton5 = new ZoneButton.ZoneButton();
+            this.zoneButton6 = new ZoneButton.ZoneButton();
+            this.zoneButton7 = new ZoneButton.ZoneButton();
+            this.zoneButton8 = new ZoneButton.ZoneButton();
+            this.zoneButton9 = new ZoneButton.ZoneButton();
+            this.zoneButton10 = new ZoneButton.ZoneButton();
+            this.zoneButton11 = new ZoneButton.ZoneButton();
+            this.zoneButton12 = new ZoneButton.ZoneButton();
+            this.zoneButton13 = new ZoneButton.ZoneButton();
+            this.zoneButton14 = new ZoneButton.ZoneButton();
+            this.zoneButton15 = new ZoneButton.ZoneButton();
+            this.zoneButton16 = new ZoneButton.ZoneButton();
             this.SuspendLayout();
             // 
-            // drareTor
+            // zoneControl
             // 
-            this.drareTor.AutoRepeat = true;
-            this.drareTor.Location = new System.Drawing.Point(0, 0);
-            this.drareTor.Name = "drareTor";
-            this.drareTor.TabIndex = 0;
-            this.drareTor.OnAVMode_Click += new System.EventHandler(this.drareTor_OnAVMode_Click);
-            this.drareTor.OnCloseControl_Click += new System.EventHandler(this.drareTor_OnCloseControl_Click);
-            this.drareTor.OnMultiRM_Click += new System.EventHandler(this.drareTor_OnMultiRM_Click);
-            this.drareTor.OnSourceSelection_Click += new System.EventHandler(this.drareTor_OnSourceSelection_Click);
-            this.drareTor.OnVolumeDN_Click += new System.EventHandler(this.drareTor_OnVolumeDN_Click);
-            this.drareTor.OnVolumeMute_Click += new System.EventHandler(this.drareTor_OnVolumeMute_Click);
-            this.drareTor.OnVolumeUP_Click += new System.EventHandler(this.drareTor_OnVolumeUP_Click);
+            this.zoneControl.AutoRepeat = true;
+            this.zoneControl.Location = new System.Drawing.Point(0, 0);
+            this.zoneControl.Name = "zoneControl";
+            this.zoneControl.TabIndex = 0;
+            this.zoneControl.OnAVMode_Click += new System.EventHandler(this.zoneControl_OnAVMode_Click);
+            this.zoneControl.OnCloseControl_Click += new System.EventHandler(this.zoneControl_OnCloseControl_Click);
+            this.zoneControl.OnMultiRM_Click += new System.EventHandler(this.zoneControl_OnMultiRM_Click);
+            this.zoneControl.OnSourceSelection_Click += new System.EventHandler(this.zoneControl_OnSourceSelection_Click);
+            this.zoneControl.OnVolumeDN_Click += new System.EventHandler(this.zoneControl_OnVolumeDN_Click);
+            this.zoneControl.OnVolumeMute_Click += new System.EventHandler(this.zoneControl_OnVolumeMute_Click);
+            this.zoneControl.OnVolumeUP_Click += new System.EventHandler(this.zoneControl_OnVolumeUP_Click);
             // 
-            // dorleBex1
+            // zoneButton1
             // 
-            this.dorleBex1.Location = new System.Drawing.Point(0, 0);
-            this.dorleBex1.Name = "dorleBex1";
-            this.dorleBex1.TabIndex = 1;
-            this.dorleBex1.Load += new System.EventHandler(this.dorleBex1_Load);
-            this.dorleBex1.OnZoneControlClick += new System.EventHandler(this.dorleBex1_OnZoneControlClick);
+            this.zoneButton1.Location = new System.Drawing.Point(0, 0);
+            this.zoneButton1.Name = "zoneButton1";
+            this.zoneButton1.TabIndex = 1;
+            this.zoneButton1.Load += new System.EventHandler(this.zoneButton1_Load);
+            this.zoneButton1.OnZoneControlClick += new System.EventHandler(this.zoneButton1_OnZoneControlClick);
             // 
-            // dorleBex2
+            // zoneButton2
             // 
-            this.dorleBex2.Location = new System.Drawing.Point(200, 0);
-            this.dorleBex2.Name = "dorleBex2";
-            this.dorleBex2.TabIndex = 2;
-            this.dorleBex2.Load += new System.EventHandler(this.dorleBex2_Load);
-            this.dorleBex2.OnZoneControlClick += new System.EventHandler(this.dorleBex2_OnZoneControlClick);
+            this.zoneButton2.Location = new System.Drawing.Point(200, 0);
+            this.zoneButton2.Name = "zoneButton2";
+            this.zoneButton2.TabIndex = 2;
+            this.zoneButton2.Load += new System.EventHandler(this.zoneButton2_Load);
+            this.zoneButton2.OnZoneControlClick += new System.EventHandler(this.zoneButton2_OnZoneControlClick);
             // 
-            // dorleBex3
+            // zoneButton3
             // 
-            this.dorleBex3.Location = new System.Drawing.Point(400, 0);
-            this.dorleBex3.Name = "dorleBex3";
-            this.dorleBex3.TabIndex = 3;
-            this.dorleBex3.Load += new System.EventHandler(this.dorleBex3_Load);
-            this.dorleBex3.OnZoneControlClick += new System.EventHandler(this.dorleBex3_OnZoneControlClick);
+            this.zoneButton3.Location = new System.Drawing.Point(400, 0);
+            this.zoneButton3.Name = "zoneButton3";
+            this.zoneButton3.TabIndex = 3;
+            this.zoneButton3.Load += new System.EventHandler(this.zoneButton3_Load);
+            this.zoneButton3.OnZoneControlClick += new System.EventHandler(this.zoneButton3_OnZoneControlClick);
             // 
-            // dorleBex4
+            // zoneButton4
             // 
-            this.dorleBex4.Location = new System.Drawing.Point(600, 0);
-            this.dorleBex4.Name = "dorleBex4";
-            this.dorleBex4.TabIndex = 4;
-            this.dorleBex4.Load += new System.EventHandler(this.dorleBex4_Load);
-            this.dorleBex4.OnZoneControlClick += new System.EventHandler(this.dorleBex4_OnZoneControlClick);
+            this.zoneButton4.Location = new System.Drawing.Point(600, 0);
+            this.zoneButton4.Name = "zoneButton4";
+            this.zoneButton4.TabIndex = 4;
+            this.zoneButton4.Load += new System.EventHandler(this.zoneButton4_Load);
+            this.zoneButton4.OnZoneControlClick += new System.EventHandler(this.zoneButton4_OnZoneControlClick);
             // 
-            // dorleBex5
+            // zoneButton5
             // 
-            this.dorleBex5.Location = new System.Drawing.Point(0, 106);
-            this.dorleBex5.Name = "dorleBex5";
-            this.dorleBex5.TabIndex = 5;
-            this.dorleBex5.Load += new System.EventHandler(this.dorleBex5_Load);
-            this.dorleBex5.OnZoneControlClick += new System.EventHandler(this.dorleBex5_OnZoneControlClick);
+            this.zoneButton5.Location = new System.Drawing.Point(0, 106);
+            this.zoneButton5.Name = "zoneButton5";
+            this.zoneButton5.TabIndex = 5;
+            this.zoneButton5.Load += new System.EventHandler(this.zoneButton5_Load);
+            this.zoneButton5.OnZoneControlClick += new System.EventHandler(this.zoneButton5_OnZoneControlClick);
             // 
-            // dorleBex6
+            // zoneButton6
             // 
-            this.dorleBex6.Location = new System.Drawing.Point(200, 106);
-            this.dorleBex6.Name = "dorleBex6";
-            this.dorleBex6.TabIndex = 6;
-            this.dorleBex6.Load += new System.EventHandler(this.dorleBex6_Load);
-            this.dorleBex6.OnZoneControlClick += new System.EventHandler(this.dorleBex6_OnZoneControlClick);
+            this.zoneButton6.Location = new System.Drawing.Point(200, 106);
+            this.zoneButton6.Name = "zoneButton6";
+            this.zoneButton6.TabIndex = 6;
+            this.zoneButton6.Load += new System.EventHandler(this.zoneButton6_Load);
+            this.zoneButton6.OnZoneControlClick += new System.EventHandler(this.zoneButton6_OnZoneControlClick);
             // 
-            // dorleBex7
+            // zoneButton7
             // 
-            this.dorleBex7.Location = new System.Drawing.Point(400, 106);
-            this.dorleBex7.Name = "dorleBex7";
-            this.dorleBex7.TabIndex = 7;
-            this.dorleBex7.Load += new System.EventHandler(this.dorleBex7_Load);
-            this.dorleBex7.OnZoneControlClick += new System.EventHandler(this.dorleBex7_OnZoneControlClick);
+            this.zoneButton7.Location = new System.Drawing.Point(400, 106);
+            this.zoneButton7.Name = "zoneButton7";
+            this.zoneButton7.TabIndex = 7;
+            this.zoneButton7.Load += new System.EventHandler(this.zoneButton7_Load);
+            this.zoneButton7.OnZoneControlClick += new System.EventHandler(this.zoneButton7_OnZoneControlClick);
             // 
-            // dorleBex8
+            // zoneButton8
             // 
-            this.dorleBex8.Location = new System.Drawing.Point(600, 106);
-            this.dorleBex8.Name = "dorleBex8";
-            this.dorleBex8.TabIndex = 8;
-            this.dorleBex8.Load += new System.EventHandler(this.dorleBex8_Load);
-            this.dorleBex8.OnZoneControlClick += new System.EventHandler(this.dorleBex8_OnZoneControlClick);
+            this.zoneButton8.Location = new System.Drawing.Point(600, 106);
+            this.zoneButton8.Name = "zoneButton8";
+            this.zoneButton8.TabIndex = 8;
+            this.zoneButton8.Load += new System.EventHandler(this.zoneButton8_Load);
+            this.zoneButton8.OnZoneControlClick += new System.EventHandler(this.zoneButton8_OnZoneControlClick);
             // 
-            // dorleBex9
+            // zoneButton9
             // 
-            this.dorleBex9.Location = new System.Drawing.Point(0, 212);
-            this.dorleBex9.Name = "dorleBex9";
-            this.dorleBex9.TabIndex = 9;
-            this.dorleBex9.Load += new System.EventHandler(this.dorleBex9_Load);
-            this.dorleBex9.OnZoneControlClick += new System.EventHandler(this.dorleBex9_OnZoneControlClick);
+            this.zoneButton9.Location = new System.Drawing.Point(0, 212);
+            this.zoneButton9.Name = "zoneButton9";
+            this.zoneButton9.TabIndex = 9;
+            this.zoneButton9.Load += new System.EventHandler(this.zoneButton9_Load);
+            this.zoneButton9.OnZoneControlClick += new System.EventHandler(this.zoneButton9_OnZoneControlClick);
             // 
-            // dorleBex10
+            // zoneButton10
             // 
-            this.dorleBex10.Location = new System.Drawing.Point(200, 212);
-            this.dorleBex10.Name = "dorleBex10";
-            this.dorleBex10.TabIndex = 10;
-            this.dorleBex10.Load += new System.EventHandler(this.dorleBex10_Load);
-            this.dorleBex10.OnZoneControlClick += new System.EventHandler(this.dorleBex10_OnZoneControlClick);
+            this.zoneButton10.Location = new System.Drawing.Point(200, 212);
+            this.zoneButton10.Name = "zoneButton10";
+            this.zoneButton10.TabIndex = 10;
+            this.zoneButton10.Load += new System.EventHandler(this.zoneButton10_Load);
+            this.zoneButton10.OnZoneControlClick += new System.EventHandler(this.zoneButton10_OnZoneControlClick);
             // 
-            // dorleBex11
+            // zoneButton11
             // 
-            this.dorleBex11.Location = new System.Drawing.Point(400, 212);
-            this.dorleBex11.Name = "dorleBex11";
-            this.dorleBex11.TabIndex = 11;
-            this.dorleBex11.Load += new System.EventHandler(this.dorleBex11_Load);
-            this.dorleBex11.OnZoneControlClick += new System.EventHandler(this.dorleBex11_OnZoneControlClick);
+            this.zoneButton11.Location = new System.Drawing.Point(400, 212);
+            this.zoneButton11.Name = "zoneButton11";
+            this.zoneButton11.TabIndex = 11;
+            this.zoneButton11.Load += new System.EventHandler(this.zoneButton11_Load);
+            this.zoneButton11.OnZoneControlClick += new System.EventHandler(this.zoneButton11_OnZoneControlClick);
             // 
-            // dorleBex12
+            // zoneButton12
             // 
-            this.dorleBex12.Location = new System.Drawing.Point(600, 212);
-            this.dorleBex12.Name = "dorleBex12";
-            this.dorleBex12.TabIndex = 12;
-            this.dorleBex12.Load += new System.EventHandler(this.dorleBex12_Load);
-            this.dorleBex12.OnZoneControlClick += new System.EventHandler(this.dorleBex12_OnZoneControlClick);
+            this.zoneButton12.Location = new System.Drawing.Point(600, 212);
+            this.zoneButton12.Name = "zoneButton12";
+            this.zoneButton12.TabIndex = 12;
+            this.zoneButton12.Load += new System.EventHandler(this.zoneButton12_Load);
+            this.zoneButton12.OnZoneControlClick += new System.EventHandler(this.zoneButton12_OnZoneControlClick);
             // 
-            // dorleBex13
+            // zoneButton13
             // 
-            this.dorleBex13.Location = new System.Drawing.Point(0, 318);
-            this.dorleBex13.Name = "dorleBex13";
-            this.dorleBex13.TabIndex = 13;
-            this.dorleBex13.Load += new System.EventHandler(this.dorleBex13_Load);
-            this.dorleBex13.OnZoneControlClick += new System.EventHandler(this.dorleBex13_OnZoneControlClick);
+            this.zoneButton13.Location = new System.Drawing.Point(0, 318);
+            this.zoneButton13.Name = "zoneButton13";
+            this.zoneButton13.TabIndex = 13;
+            this.zoneButton13.Load += new System.EventHandler(this.zoneButton13_Load);
+            this.zoneButton13.OnZoneControlClick += new System.EventHandler(this.zoneButton13_OnZoneControlClick);
             // 
-            // dorleBex14
+            // zoneButton14
             // 
-            this.dorleBex14.Location = new System.Drawing.Point(200, 318);
-            this.dorleBex14.Name = "dorleBex14";
-            this.dorleBex14.TabIndex = 14;
-            this.dorleBex14.Load += new System.EventHandler(this.dorleBex14_Load);
-            this.dorleBex14.OnZoneControlClick += new System.EventHandler(this.dorleBex14_OnZoneControlClick);
+            this.zoneButton14.Location = new System.Drawing.Point(200, 318);
+            this.zoneButton14.Name = "zoneButton14";
+            this.zoneButton14.TabIndex = 14;
+            this.zoneButton14.Load += new System.EventHandler(this.zoneButton14_Load);
+            this.zoneButton14.OnZoneControlClick += new System.EventHandler(this.zoneButton14_OnZoneControlClick);
             // 
-            // dorleBex15
+            // zoneButton15
             // 
-            this.dorleBex15.Location = new System.Drawing.Point(400, 318);
-            this.dorleBex15.Name = "dorleBex15";
-            this.dorleBex15.TabIndex = 15;
-            this.dorleBex15.Load += new System.EventHandler(this.dorleBex15_Load);
-            this.dorleBex15.OnZoneControlClick += new System.EventHandler(this.dorleBex15_OnZoneControlClick);
+            this.zoneButton15.Location = new System.Drawing.Point(400, 318);
+            this.zoneButton15.Name = "zoneButton15";
+            this.zoneButton15.TabIndex = 15;
+            this.zoneButton15.Load += new System.EventHandler(this.zoneButton15_Load);
+            this.zoneButton15.OnZoneControlClick += new System.EventHandler(this.zoneButton15_OnZoneControlClick);
             // 
-            // dorleBex16
+            // zoneButton16
             // 
-            this.dorleBex16.Location = new System.Drawing.Point(600, 318);
-            this.dorleBex16.Name = "dorleBex16";
-            this.dorleBex16.TabIndex = 16;
-            this.dorleBex16.Load += new System.EventHandler(this.dorleBex16_Load);
-            this.dorleBex16.OnZoneControlClick += new System.EventHandler(this.dorleBex16_OnZoneControlClick);
+            this.zoneButton16.Location = new System.Drawing.Point(600, 318);
+            this.zoneButton16.Name = "zoneButton16";
+            this.zoneButton16.TabIndex = 16;
+            this.zoneButton16.Load += new System.EventHandler(this.zoneButton16_Load);
+            this.zoneButton16.OnZoneControlClick += new System.EventHandler(this.zoneButton16_OnZoneControlClick);
             // 
             // eventHandlers
             // 
@@ -181,23 +181,23 @@ namespace StardrawController
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(790, 411);
-            this.Controls.Add(this.drareTor);
-            this.Controls.Add(this.dorleBex1);
-            this.Controls.Add(this.dorleBex2);
-            this.Controls.Add(this.dorleBex3);
-            this.Controls.Add(this.dorleBex4);
-            this.Controls.Add(this.dorleBex5);
-            this.Controls.Add(this.dorleBex6);
-            this.Controls.Add(this.dorleBex7);
-            this.Controls.Add(this.dorleBex8);
-            this.Controls.Add(this.dorleBex9);
-            this.Controls.Add(this.dorleBex10);
-            this.Controls.Add(this.dorleBex11);
-            this.Controls.Add(this.dorleBex12);
-            this.Controls.Add(this.dorleBex13);
-            this.Controls.Add(this.dorleBex14);
-            this.Controls.Add(this.dorleBex15);
-            this.Controls.Add(this.dorleBex16);
+            this.Controls.Add(this.zoneControl);
+            this.Controls.Add(this.zoneButton1);
+            this.Controls.Add(this.zoneButton2);
+            this.Controls.Add(this.zoneButton3);
+            this.Controls.Add(this.zoneButton4);
+            this.Controls.Add(this.zoneButton5);
+            this.Controls.Add(this.zoneButton6);
+            this.Controls.Add(this.zoneButton7);
+            this.Controls.Add(this.zoneButton8);
+            this.Controls.Add(this.zoneButton9);
+            this.Controls.Add(this.zoneButton10);
+            this.Controls.Add(this.zoneButton11);
+            this.Controls.Add(this.zoneButton12);
+            this.Controls.Add(this.zoneButton13);
+            this.Controls.Add(this.zoneButton14);
+            this.Controls.Add(this.zoneButton15);
+            this.Controls.Add(this.zoneButton16);
             this.Name = "ZoneSelectionForm";
             this.Text = "Zone Selection";
             this.Load += new System.EventHandler(this.ZoneSelectionForm_Load);

@@ -8,7 +8,7 @@ namespace StardrawController
     {
         /// <summary>
         /// The panel's event table: what each event of its zone buttons, its zone control, its form and its zones' ports does.
-        /// Zone N is dorleBexN and "StreamNet RC (N)", port "Renderer In"; one zone at a time is open in drareTor.
+        /// Zone N is zoneButtonN and "StreamNet RC (N)", port "Renderer In"; one zone at a time is open in zoneControl.
         /// </summary>
         private class EventHandlers
         {
@@ -20,14 +20,14 @@ namespace StardrawController
             {
                 this.form = form;
                 this.Handlers = new HandlerTable();
-                DorleBex.DorleBex[] buttons =
+                ZoneButton.ZoneButton[] buttons =
                 {
-                    form.dorleBex1, form.dorleBex2, form.dorleBex3, form.dorleBex4, form.dorleBex5, form.dorleBex6, form.dorleBex7, form.dorleBex8,
-                    form.dorleBex9, form.dorleBex10, form.dorleBex11, form.dorleBex12, form.dorleBex13, form.dorleBex14, form.dorleBex15, form.dorleBex16
+                    form.zoneButton1, form.zoneButton2, form.zoneButton3, form.zoneButton4, form.zoneButton5, form.zoneButton6, form.zoneButton7, form.zoneButton8,
+                    form.zoneButton9, form.zoneButton10, form.zoneButton11, form.zoneButton12, form.zoneButton13, form.zoneButton14, form.zoneButton15, form.zoneButton16
                 };
                 for (int n = 1; n <= buttons.Length; n++)
                 {
-                    DorleBex.DorleBex button = buttons[n - 1];
+                    ZoneButton.ZoneButton button = buttons[n - 1];
                     RendererZoneControl zone = (RendererZoneControl)sh.FindPortInstance(PanelApplication.ProductInstances.Find(p => p.Name == "StreamNet RC (" + n + ")"), "Renderer In", "RendererZoneControl");
                     this.Handlers.Add(button, "Load", () => Show(zone, button));
                     this.Handlers.Add(button, "OnZoneControlClick", () => Open(zone, button));
@@ -37,47 +37,47 @@ namespace StardrawController
                     }
                 }
                 this.Handlers.Add(form, "Load", CloseZone);
-                this.Handlers.Add(form.drareTor, "OnCloseControl_Click", CloseZone);
-                this.Handlers.Add(form.drareTor, "OnVolumeUP_Click", () => ToOpenZone(zone => zone.Volume_Raise()));
-                this.Handlers.Add(form.drareTor, "OnVolumeDN_Click", () => ToOpenZone(zone => zone.Volume_Lower()));
-                this.Handlers.Add(form.drareTor, "OnVolumeMute_Click", () => ToOpenZone(zone => zone.Mute_Toggle()));
-                this.Handlers.Add(form.drareTor, "OnAVMode_Click", () => ToOpenZone(zone => zone.AVMode_Toggle()));
-                this.Handlers.Add(form.drareTor, "OnMultiRM_Click", () => ToOpenZone(zone => zone.MultiRoom_Toggle()));
-                this.Handlers.Add(form.drareTor, "OnSourceSelection_Click", () => ToOpenZone(zone => zone.SelectedSource = form.drareTor.CurrentSourceSelectedText));
+                this.Handlers.Add(form.zoneControl, "OnCloseControl_Click", CloseZone);
+                this.Handlers.Add(form.zoneControl, "OnVolumeUP_Click", () => ToOpenZone(zone => zone.Volume_Raise()));
+                this.Handlers.Add(form.zoneControl, "OnVolumeDN_Click", () => ToOpenZone(zone => zone.Volume_Lower()));
+                this.Handlers.Add(form.zoneControl, "OnVolumeMute_Click", () => ToOpenZone(zone => zone.Mute_Toggle()));
+                this.Handlers.Add(form.zoneControl, "OnAVMode_Click", () => ToOpenZone(zone => zone.AVMode_Toggle()));
+                this.Handlers.Add(form.zoneControl, "OnMultiRM_Click", () => ToOpenZone(zone => zone.MultiRoom_Toggle()));
+                this.Handlers.Add(form.zoneControl, "OnSourceSelection_Click", () => ToOpenZone(zone => zone.SelectedSource = form.zoneControl.CurrentSourceSelectedText));
             }
 
             public HandlerTable Handlers { get; private set; }
 
             // The zone button shows its zone's name, volume and source; the zone control, when the zone is open, all of its state.
-            private void Show(RendererZoneControl zone, DorleBex.DorleBex button)
+            private void Show(RendererZoneControl zone, ZoneButton.ZoneButton button)
             {
                 button.RendererName = zone.RendererName;
                 button.Volume = zone.Volume.ToString();
                 button.SourceName = zone.SelectedSource;
                 if (zone == openZone)
                 {
-                    form.drareTor.RendererName = zone.RendererName;
-                    form.drareTor.CurrentSourceName = zone.SelectedSource;
-                    form.drareTor.VolumeIndicator = zone.Volume;
-                    form.drareTor.VolumeMuteState = zone.Mute;
-                    form.drareTor.AVModeState = zone.AVMode;
-                    form.drareTor.MultiRoomState = zone.MultiRoomSession;
+                    form.zoneControl.RendererName = zone.RendererName;
+                    form.zoneControl.CurrentSourceName = zone.SelectedSource;
+                    form.zoneControl.VolumeIndicator = zone.Volume;
+                    form.zoneControl.VolumeMuteState = zone.Mute;
+                    form.zoneControl.AVModeState = zone.AVMode;
+                    form.zoneControl.MultiRoomState = zone.MultiRoomSession;
                 }
             }
 
-            private void Open(RendererZoneControl zone, DorleBex.DorleBex button)
+            private void Open(RendererZoneControl zone, ZoneButton.ZoneButton button)
             {
                 openZone = zone;
                 Show(zone, button);
-                form.drareTor.SourceNames = (List<string>)sh.GetPortProperty("StreamNet SC", "Tcp", "SourcesNames");
-                form.drareTor.Visible = true;
-                form.drareTor.BringToFront();
+                form.zoneControl.SourceNames = (List<string>)sh.GetPortProperty("StreamNet SC", "Tcp", "SourcesNames");
+                form.zoneControl.Visible = true;
+                form.zoneControl.BringToFront();
             }
 
             private void CloseZone()
             {
                 openZone = null;
-                form.drareTor.Visible = false;
+                form.zoneControl.Visible = false;
             }
 
             // The zone control's buttons act on the open zone; a volume arrow held down repeats from a timer's thread.

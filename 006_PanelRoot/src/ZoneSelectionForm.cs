@@ -10,23 +10,23 @@ namespace StardrawController
     public partial class ZoneSelectionForm : BasePanelForm
     {
         private Stardraw.Control.VariableStore variableStore;
-        private DrareTor.DrareTor drareTor;
-        private DorleBex.DorleBex dorleBex1;
-        private DorleBex.DorleBex dorleBex10;
-        private DorleBex.DorleBex dorleBex11;
-        private DorleBex.DorleBex dorleBex12;
-        private DorleBex.DorleBex dorleBex13;
-        private DorleBex.DorleBex dorleBex14;
-        private DorleBex.DorleBex dorleBex15;
-        private DorleBex.DorleBex dorleBex16;
-        private DorleBex.DorleBex dorleBex2;
-        private DorleBex.DorleBex dorleBex3;
-        private DorleBex.DorleBex dorleBex4;
-        private DorleBex.DorleBex dorleBex5;
-        private DorleBex.DorleBex dorleBex6;
-        private DorleBex.DorleBex dorleBex7;
-        private DorleBex.DorleBex dorleBex8;
-        private DorleBex.DorleBex dorleBex9;
+        private ZoneControl.ZoneControl zoneControl;
+        private ZoneButton.ZoneButton zoneButton1;
+        private ZoneButton.ZoneButton zoneButton10;
+        private ZoneButton.ZoneButton zoneButton11;
+        private ZoneButton.ZoneButton zoneButton12;
+        private ZoneButton.ZoneButton zoneButton13;
+        private ZoneButton.ZoneButton zoneButton14;
+        private ZoneButton.ZoneButton zoneButton15;
+        private ZoneButton.ZoneButton zoneButton16;
+        private ZoneButton.ZoneButton zoneButton2;
+        private ZoneButton.ZoneButton zoneButton3;
+        private ZoneButton.ZoneButton zoneButton4;
+        private ZoneButton.ZoneButton zoneButton5;
+        private ZoneButton.ZoneButton zoneButton6;
+        private ZoneButton.ZoneButton zoneButton7;
+        private ZoneButton.ZoneButton zoneButton8;
+        private ZoneButton.ZoneButton zoneButton9;
         private EventHandlers eventHandlers;
         private System.ComponentModel.IContainer components;
     }

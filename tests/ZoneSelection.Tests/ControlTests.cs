@@ -10,7 +10,7 @@ namespace ZoneSelection.Tests
         [Fact]
         public void The_source_list_pages_five_at_a_time_and_keeps_the_selection_across_pages()
         {
-            DrareTor.DrareTor control = new DrareTor.DrareTor();
+            ZoneControl.ZoneControl control = new ZoneControl.ZoneControl();
             control.SourceNames = new List<string> { "S1", "S2", "S3", "S4", "S5", "S6", "S7" };
             string selected = null;
             control.OnSourceSelection_Click += (sender, e) => selected = control.CurrentSourceSelectedText;
@@ -37,7 +37,7 @@ namespace ZoneSelection.Tests
         [Fact]
         public void The_volume_indicator_refuses_levels_past_100()
         {
-            DrareTor.DrareTor control = new DrareTor.DrareTor();
+            ZoneControl.ZoneControl control = new ZoneControl.ZoneControl();
             control.VolumeIndicator = 100;
             control.VolumeIndicator = 101;
             Assert.Equal(100, control.VolumeIndicator);
@@ -46,7 +46,7 @@ namespace ZoneSelection.Tests
         [Fact]
         public void A_zone_buttons_volume_gets_one_percent_sign()
         {
-            DorleBex.DorleBex button = new DorleBex.DorleBex();
+            ZoneButton.ZoneButton button = new ZoneButton.ZoneButton();
             button.Volume = "40";
             Assert.Equal("40%", button.Volume);
             button.Volume = "40%";
@@ -55,7 +55,7 @@ namespace ZoneSelection.Tests
             Assert.Equal("", button.Volume);
         }
 
-        private static string[] Page(DrareTor.DrareTor control)
+        private static string[] Page(ZoneControl.ZoneControl control)
         {
             return Enumerable.Range(1, 5).Select(n => Panel.Find<Label>(control, "lblSource" + n).Text).ToArray();
         }

@@ -18,7 +18,7 @@ namespace ZoneSelection.Tests
             using (ScPeer peer = Panel.OpenLink(new[] { "FM Tuner" }, new[] { "Kitchen" }))
             using (ZoneSelectionForm form = Panel.ShowForm())
             {
-                DorleBex.DorleBex button = Panel.Find<DorleBex.DorleBex>(form, "dorleBex1");
+                ZoneButton.ZoneButton button = Panel.Find<ZoneButton.ZoneButton>(form, "zoneButton1");
                 Panel.Pump(() => button.RendererName == "Kitchen");
 
                 peer.Send(":Kitchen#REPORT {{ vol=\"35\"}}", ":Kitchen#REPORT {{ currentSource=\"FM Tuner\"}}");
@@ -35,12 +35,12 @@ namespace ZoneSelection.Tests
             using (ScPeer peer = Panel.OpenLink(new[] { "FM Tuner", "CD Player" }, new[] { "Kitchen", "Patio" }))
             using (ZoneSelectionForm form = Panel.ShowForm())
             {
-                DrareTor.DrareTor zoneControl = Panel.Find<DrareTor.DrareTor>(form, "drareTor");
+                ZoneControl.ZoneControl zoneControl = Panel.Find<ZoneControl.ZoneControl>(form, "zoneControl");
                 Assert.False(zoneControl.Visible);
                 peer.Send(":Patio#REPORT {{ vol=\"40\" mute=\"1\" ampOn=\"0\" audioSessionActive=\"1\" audioSession=\"Party\"}}", ":Patio#REPORT {{ currentSource=\"CD Player\"}}");
                 Panel.Pump(() => Panel.Zone(2).SelectedSource == "CD Player");
 
-                Panel.Click(Panel.Find<DorleBex.DorleBex>(form, "dorleBex2"));
+                Panel.Click(Panel.Find<ZoneButton.ZoneButton>(form, "zoneButton2"));
                 Assert.True(zoneControl.Visible);
                 Assert.Equal("Patio", zoneControl.RendererName);
                 Assert.Equal("CD Player", zoneControl.CurrentSourceName);

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DrareTor.Properties {
+namespace ZoneControl.Properties {
     
     
     /// <summary>
@@ -29,7 +29,7 @@ namespace DrareTor.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DrareTor.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ZoneControl.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

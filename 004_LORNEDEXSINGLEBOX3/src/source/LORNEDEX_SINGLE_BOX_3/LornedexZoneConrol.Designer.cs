@@ -1,6 +1,6 @@
-namespace DorleBex
+namespace ZoneButton
 {
-    partial class DorleBex
+    partial class ZoneButton
     {
         /// <summary> 
         /// Required designer variable.
@@ -75,20 +75,20 @@ namespace DorleBex
             this.lblVolumeControl.UseCompatibleTextRendering = true;
             this.lblVolumeControl.Click += new System.EventHandler(this.lblVolumeControl_Click);
             // 
-            // DorleBex
+            // ZoneButton
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.BackgroundImage = global::DrareTor.Properties.Resources.LORNEDEX_RoomButton1;
+            this.BackgroundImage = global::ZoneControl.Properties.Resources.LORNEDEX_RoomButton1;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.Controls.Add(this.lblVolumeControl);
             this.Controls.Add(this.lblSourceText);
             this.Controls.Add(this.lblRendererName);
             this.Margin = new System.Windows.Forms.Padding(0);
-            this.Name = "DorleBex";
+            this.Name = "ZoneButton";
             this.Size = new System.Drawing.Size(190, 93);
-            this.Click += new System.EventHandler(this.DorleBex_Click);
+            this.Click += new System.EventHandler(this.ZoneButton_Click);
             this.ResumeLayout(false);
 
         }

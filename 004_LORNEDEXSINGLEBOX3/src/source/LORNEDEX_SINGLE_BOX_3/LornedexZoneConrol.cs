@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace DorleBex
+namespace ZoneButton
 {
-    public partial class DorleBex : UserControl
+    public partial class ZoneButton : UserControl
     {
-        public DorleBex()
+        public ZoneButton()
         {
             InitializeComponent();
         }
@@ -53,7 +53,7 @@ namespace DorleBex
 
         }
         public event EventHandler OnZoneControlClick;
-        private void DorleBex_Click(object sender, EventArgs e)
+        private void ZoneButton_Click(object sender, EventArgs e)
         {
             if (OnZoneControlClick != null) OnZoneControlClick(this, EventArgs.Empty);
         }

@@ -1,6 +1,6 @@
-namespace DrareTor
+namespace ZoneControl
 {
-    partial class DrareTor
+    partial class ZoneControl
     {
         /// <summary> 
         /// Required designer variable.
@@ -73,7 +73,7 @@ namespace DrareTor
             // pbChooseSourceText
             // 
             this.pbChooseSourceText.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbChooseSourceText.Image = global::DrareTor.Properties.Resources.CHOOSESOURCE;
+            this.pbChooseSourceText.Image = global::ZoneControl.Properties.Resources.CHOOSESOURCE;
             this.pbChooseSourceText.Location = new System.Drawing.Point(46, 50);
             this.pbChooseSourceText.Name = "pbChooseSourceText";
             this.pbChooseSourceText.Size = new System.Drawing.Size(131, 16);
@@ -83,7 +83,7 @@ namespace DrareTor
             // pnlSourceList
             // 
             this.pnlSourceList.AutoSize = true;
-            this.pnlSourceList.BackgroundImage = global::DrareTor.Properties.Resources.SourceChoices1;
+            this.pnlSourceList.BackgroundImage = global::ZoneControl.Properties.Resources.SourceChoices1;
             this.pnlSourceList.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlSourceList.Controls.Add(this.lblSource5);
             this.pnlSourceList.Controls.Add(this.lblSource4);
@@ -166,7 +166,7 @@ namespace DrareTor
             this.btnSourceSelection.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSourceSelection.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnSourceSelection.ForeColor = System.Drawing.Color.FromArgb(93, 94, 94);
-            this.btnSourceSelection.Image = global::DrareTor.Properties.Resources.ConfirmButton1;
+            this.btnSourceSelection.Image = global::ZoneControl.Properties.Resources.ConfirmButton1;
             this.btnSourceSelection.Location = new System.Drawing.Point(31, 266);
             this.btnSourceSelection.Name = "btnSourceSelection";
             this.btnSourceSelection.Size = new System.Drawing.Size(156, 53);
@@ -187,7 +187,7 @@ namespace DrareTor
             this.btnSourceListTop.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnSourceListTop.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnSourceListTop.ForeColor = System.Drawing.Color.Transparent;
-            this.btnSourceListTop.Image = global::DrareTor.Properties.Resources.SOURCES_topArrowINactiv;
+            this.btnSourceListTop.Image = global::ZoneControl.Properties.Resources.SOURCES_topArrowINactiv;
             this.btnSourceListTop.Location = new System.Drawing.Point(186, 71);
             this.btnSourceListTop.Margin = new System.Windows.Forms.Padding(0);
             this.btnSourceListTop.Name = "btnSourceListTop";
@@ -206,7 +206,7 @@ namespace DrareTor
             this.btnPrevious.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnPrevious.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnPrevious.ForeColor = System.Drawing.Color.Transparent;
-            this.btnPrevious.Image = global::DrareTor.Properties.Resources.SOURCES_ArrowUPinactive;
+            this.btnPrevious.Image = global::ZoneControl.Properties.Resources.SOURCES_ArrowUPinactive;
             this.btnPrevious.Location = new System.Drawing.Point(186, 106);
             this.btnPrevious.Margin = new System.Windows.Forms.Padding(0);
             this.btnPrevious.Name = "btnPrevious";
@@ -221,7 +221,7 @@ namespace DrareTor
             // 
             this.pnlBackground.AutoSize = true;
             this.pnlBackground.BackColor = System.Drawing.Color.Transparent;
-            this.pnlBackground.BackgroundImage = global::DrareTor.Properties.Resources.PopUpBkg21;
+            this.pnlBackground.BackgroundImage = global::ZoneControl.Properties.Resources.PopUpBkg21;
             this.pnlBackground.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlBackground.Controls.Add(this.btnMultiRM);
             this.pnlBackground.Controls.Add(this.btnAVMode);
@@ -262,7 +262,7 @@ namespace DrareTor
             this.btnMultiRM.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnMultiRM.Font = new System.Drawing.Font("Trebuchet MS", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnMultiRM.ForeColor = System.Drawing.Color.FromArgb(93, 94, 94);
-            this.btnMultiRM.Image = global::DrareTor.Properties.Resources.SmallButton;
+            this.btnMultiRM.Image = global::ZoneControl.Properties.Resources.SmallButton;
             this.btnMultiRM.Location = new System.Drawing.Point(532, 99);
             this.btnMultiRM.Name = "btnMultiRM";
             this.btnMultiRM.Size = new System.Drawing.Size(102, 37);
@@ -283,7 +283,7 @@ namespace DrareTor
             this.btnAVMode.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAVMode.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAVMode.ForeColor = System.Drawing.Color.FromArgb(93, 94, 94);
-            this.btnAVMode.Image = global::DrareTor.Properties.Resources.SmallButton;
+            this.btnAVMode.Image = global::ZoneControl.Properties.Resources.SmallButton;
             this.btnAVMode.Location = new System.Drawing.Point(532, 60);
             this.btnAVMode.Name = "btnAVMode";
             this.btnAVMode.Size = new System.Drawing.Size(102, 37);
@@ -303,7 +303,7 @@ namespace DrareTor
             this.btnCloseControl.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCloseControl.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCloseControl.ForeColor = System.Drawing.Color.FromArgb(198, 219, 233);
-            this.btnCloseControl.Image = global::DrareTor.Properties.Resources.CloseButton1;
+            this.btnCloseControl.Image = global::ZoneControl.Properties.Resources.CloseButton1;
             this.btnCloseControl.Location = new System.Drawing.Point(658, 272);
             this.btnCloseControl.Name = "btnCloseControl";
             this.btnCloseControl.Size = new System.Drawing.Size(89, 51);
@@ -339,7 +339,7 @@ namespace DrareTor
             // pbVolumeDNLine
             // 
             this.pbVolumeDNLine.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbVolumeDNLine.Image = global::DrareTor.Properties.Resources.VOL_VertScrollRule;
+            this.pbVolumeDNLine.Image = global::ZoneControl.Properties.Resources.VOL_VertScrollRule;
             this.pbVolumeDNLine.Location = new System.Drawing.Point(672, 193);
             this.pbVolumeDNLine.Name = "pbVolumeDNLine";
             this.pbVolumeDNLine.Size = new System.Drawing.Size(6, 36);
@@ -350,7 +350,7 @@ namespace DrareTor
             // pbVolumeUPLine
             // 
             this.pbVolumeUPLine.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbVolumeUPLine.Image = global::DrareTor.Properties.Resources.VOL_VertScrollRule;
+            this.pbVolumeUPLine.Image = global::ZoneControl.Properties.Resources.VOL_VertScrollRule;
             this.pbVolumeUPLine.Location = new System.Drawing.Point(672, 110);
             this.pbVolumeUPLine.Name = "pbVolumeUPLine";
             this.pbVolumeUPLine.Size = new System.Drawing.Size(6, 36);
@@ -368,7 +368,7 @@ namespace DrareTor
             this.btnVolumeMute.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnVolumeMute.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnVolumeMute.ForeColor = System.Drawing.Color.Transparent;
-            this.btnVolumeMute.Image = global::DrareTor.Properties.Resources.VOL_Mute_INactiv;
+            this.btnVolumeMute.Image = global::ZoneControl.Properties.Resources.VOL_Mute_INactiv;
             this.btnVolumeMute.Location = new System.Drawing.Point(648, 142);
             this.btnVolumeMute.Margin = new System.Windows.Forms.Padding(0);
             this.btnVolumeMute.Name = "btnVolumeMute";
@@ -387,7 +387,7 @@ namespace DrareTor
             this.btnVolumeDN.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnVolumeDN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnVolumeDN.ForeColor = System.Drawing.Color.Transparent;
-            this.btnVolumeDN.Image = global::DrareTor.Properties.Resources.SOURCES_ArrowDOWNinactive;
+            this.btnVolumeDN.Image = global::ZoneControl.Properties.Resources.SOURCES_ArrowDOWNinactive;
             this.btnVolumeDN.Location = new System.Drawing.Point(654, 226);
             this.btnVolumeDN.Margin = new System.Windows.Forms.Padding(0);
             this.btnVolumeDN.Name = "btnVolumeDN";
@@ -407,7 +407,7 @@ namespace DrareTor
             this.btnVolumeUP.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnVolumeUP.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnVolumeUP.ForeColor = System.Drawing.Color.Transparent;
-            this.btnVolumeUP.Image = global::DrareTor.Properties.Resources.SOURCES_ArrowUPinactive;
+            this.btnVolumeUP.Image = global::ZoneControl.Properties.Resources.SOURCES_ArrowUPinactive;
             this.btnVolumeUP.Location = new System.Drawing.Point(654, 76);
             this.btnVolumeUP.Margin = new System.Windows.Forms.Padding(0);
             this.btnVolumeUP.Name = "btnVolumeUP";
@@ -420,7 +420,7 @@ namespace DrareTor
             // pbVolLabel
             // 
             this.pbVolLabel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbVolLabel.Image = global::DrareTor.Properties.Resources.VOL;
+            this.pbVolLabel.Image = global::ZoneControl.Properties.Resources.VOL;
             this.pbVolLabel.Location = new System.Drawing.Point(701, 50);
             this.pbVolLabel.Name = "pbVolLabel";
             this.pbVolLabel.Size = new System.Drawing.Size(46, 16);
@@ -431,7 +431,7 @@ namespace DrareTor
             // pbSourceUpDownLine
             // 
             this.pbSourceUpDownLine.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbSourceUpDownLine.Image = global::DrareTor.Properties.Resources.SOURCES_VertScrollRule;
+            this.pbSourceUpDownLine.Image = global::ZoneControl.Properties.Resources.SOURCES_VertScrollRule;
             this.pbSourceUpDownLine.Location = new System.Drawing.Point(203, 140);
             this.pbSourceUpDownLine.Name = "pbSourceUpDownLine";
             this.pbSourceUpDownLine.Size = new System.Drawing.Size(6, 59);
@@ -442,7 +442,7 @@ namespace DrareTor
             // pbBargraphInactive
             // 
             this.pbBargraphInactive.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbBargraphInactive.Image = global::DrareTor.Properties.Resources.VolSlider_Empty1;
+            this.pbBargraphInactive.Image = global::ZoneControl.Properties.Resources.VolSlider_Empty1;
             this.pbBargraphInactive.Location = new System.Drawing.Point(703, 81);
             this.pbBargraphInactive.Name = "pbBargraphInactive";
             this.pbBargraphInactive.Size = new System.Drawing.Size(45, 176);
@@ -452,7 +452,7 @@ namespace DrareTor
             // pbLornedexLogo
             // 
             this.pbLornedexLogo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbLornedexLogo.Image = global::DrareTor.Properties.Resources.Embossed_logo;
+            this.pbLornedexLogo.Image = global::ZoneControl.Properties.Resources.Embossed_logo;
             this.pbLornedexLogo.Location = new System.Drawing.Point(330, 167);
             this.pbLornedexLogo.Name = "pbLornedexLogo";
             this.pbLornedexLogo.Size = new System.Drawing.Size(217, 41);
@@ -470,7 +470,7 @@ namespace DrareTor
             this.btnBottom.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnBottom.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnBottom.ForeColor = System.Drawing.Color.Transparent;
-            this.btnBottom.Image = global::DrareTor.Properties.Resources.SOURCES_bottomArrowINactiv;
+            this.btnBottom.Image = global::ZoneControl.Properties.Resources.SOURCES_bottomArrowINactiv;
             this.btnBottom.Location = new System.Drawing.Point(186, 229);
             this.btnBottom.Margin = new System.Windows.Forms.Padding(0);
             this.btnBottom.Name = "btnBottom";
@@ -489,7 +489,7 @@ namespace DrareTor
             this.btnNext.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.btnNext.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnNext.ForeColor = System.Drawing.Color.Transparent;
-            this.btnNext.Image = global::DrareTor.Properties.Resources.SOURCES_ArrowDOWNinactive;
+            this.btnNext.Image = global::ZoneControl.Properties.Resources.SOURCES_ArrowDOWNinactive;
             this.btnNext.Location = new System.Drawing.Point(186, 198);
             this.btnNext.Margin = new System.Windows.Forms.Padding(0);
             this.btnNext.Name = "btnNext";
@@ -503,7 +503,7 @@ namespace DrareTor
             // pbBargraphActive
             // 
             this.pbBargraphActive.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbBargraphActive.Image = global::DrareTor.Properties.Resources.VolSlider_Full1;
+            this.pbBargraphActive.Image = global::ZoneControl.Properties.Resources.VolSlider_Full1;
             this.pbBargraphActive.Location = new System.Drawing.Point(703, 81);
             this.pbBargraphActive.Name = "pbBargraphActive";
             this.pbBargraphActive.Size = new System.Drawing.Size(45, 176);
@@ -514,7 +514,7 @@ namespace DrareTor
             // pbSourceArea
             // 
             this.pbSourceArea.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pbSourceArea.Image = global::DrareTor.Properties.Resources.SourceControlArea2;
+            this.pbSourceArea.Image = global::ZoneControl.Properties.Resources.SourceControlArea2;
             this.pbSourceArea.Location = new System.Drawing.Point(232, 54);
             this.pbSourceArea.Name = "pbSourceArea";
             this.pbSourceArea.Size = new System.Drawing.Size(410, 269);
@@ -522,13 +522,13 @@ namespace DrareTor
             this.pbSourceArea.TabIndex = 13;
             this.pbSourceArea.TabStop = false;
             // 
-            // DrareTor
+            // ZoneControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.pnlBackground);
-            this.Name = "DrareTor";
+            this.Name = "ZoneControl";
             this.Size = new System.Drawing.Size(790, 411);
             ((System.ComponentModel.ISupportInitialize)(this.pbChooseSourceText)).EndInit();
             this.pnlSourceList.ResumeLayout(false);

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Threading;
 
-namespace DrareTor
+namespace ZoneControl
 {
-    public partial class DrareTor : UserControl
+    public partial class ZoneControl : UserControl
     {
         #region Constants
         private const Int32 Page_Size = 5;	// how many sources per page
@@ -52,7 +52,7 @@ namespace DrareTor
         #endregion
 
         #region Constructors
-        public DrareTor()
+        public ZoneControl()
         {
             InitializeComponent();
 

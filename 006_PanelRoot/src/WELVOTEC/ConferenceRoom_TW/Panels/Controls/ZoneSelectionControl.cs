@@ -8,161 +8,161 @@ namespace StardrawController
 {
     public partial class ZoneSelectionForm : BasePanelForm
     {
-        private void drareTor_OnAVMode_Click(object sender, EventArgs e)
+        private void zoneControl_OnAVMode_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnAVMode_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnAVMode_Click"].Execute();
         }
-private void drareTor_OnCloseControl_Click(object sender, EventArgs e)
+private void zoneControl_OnCloseControl_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnCloseControl_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnCloseControl_Click"].Execute();
         }
-private void drareTor_OnMultiRM_Click(object sender, EventArgs e)
+private void zoneControl_OnMultiRM_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnMultiRM_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnMultiRM_Click"].Execute();
         }
-private void drareTor_OnSourceSelection_Click(object sender, EventArgs e)
+private void zoneControl_OnSourceSelection_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnSourceSelection_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnSourceSelection_Click"].Execute();
         }
-private void drareTor_OnVolumeDN_Click(object sender, EventArgs e)
+private void zoneControl_OnVolumeDN_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnVolumeDN_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnVolumeDN_Click"].Execute();
         }
-private void drareTor_OnVolumeMute_Click(object sender, EventArgs e)
+private void zoneControl_OnVolumeMute_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnVolumeMute_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnVolumeMute_Click"].Execute();
         }
-private void drareTor_OnVolumeUP_Click(object sender, EventArgs e)
+private void zoneControl_OnVolumeUP_Click(object sender, EventArgs e)
         {
-eventHandlers.Handlers[drareTor, "OnVolumeUP_Click"].Execute();
+eventHandlers.Handlers[zoneControl, "OnVolumeUP_Click"].Execute();
         }
-private void dorleBex1_Load(object sender, EventArgs e)
+private void zoneButton1_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex1, "Load"].Execute();
+eventHandlers.Handlers[zoneButton1, "Load"].Execute();
         }
-private void dorleBex1_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton1_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex1, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton1, "OnZoneControlClick"].Execute();
         }
-private void dorleBex10_Load(object sender, EventArgs e)
+private void zoneButton10_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex10, "Load"].Execute();
+eventHandlers.Handlers[zoneButton10, "Load"].Execute();
         }
-private void dorleBex10_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton10_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex10, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton10, "OnZoneControlClick"].Execute();
         }
-private void dorleBex11_Load(object sender, EventArgs e)
+private void zoneButton11_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex11, "Load"].Execute();
+eventHandlers.Handlers[zoneButton11, "Load"].Execute();
         }
-private void dorleBex11_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton11_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex11, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton11, "OnZoneControlClick"].Execute();
         }
-private void dorleBex12_Load(object sender, EventArgs e)
+private void zoneButton12_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex12, "Load"].Execute();
+eventHandlers.Handlers[zoneButton12, "Load"].Execute();
         }
-private void dorleBex12_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton12_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex12, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton12, "OnZoneControlClick"].Execute();
         }
-private void dorleBex13_Load(object sender, EventArgs e)
+private void zoneButton13_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex13, "Load"].Execute();
+eventHandlers.Handlers[zoneButton13, "Load"].Execute();
         }
-private void dorleBex13_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton13_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex13, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton13, "OnZoneControlClick"].Execute();
         }
-private void dorleBex14_Load(object sender, EventArgs e)
+private void zoneButton14_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex14, "Load"].Execute();
+eventHandlers.Handlers[zoneButton14, "Load"].Execute();
         }
-private void dorleBex14_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton14_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex14, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton14, "OnZoneControlClick"].Execute();
         }
-private void dorleBex15_Load(object sender, EventArgs e)
+private void zoneButton15_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex15, "Load"].Execute();
+eventHandlers.Handlers[zoneButton15, "Load"].Execute();
         }
-private void dorleBex15_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton15_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex15, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton15, "OnZoneControlClick"].Execute();
         }
-private void dorleBex16_Load(object sender, EventArgs e)
+private void zoneButton16_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex16, "Load"].Execute();
+eventHandlers.Handlers[zoneButton16, "Load"].Execute();
         }
-private void dorleBex16_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton16_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex16, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton16, "OnZoneControlClick"].Execute();
         }
-private void dorleBex2_Load(object sender, EventArgs e)
+private void zoneButton2_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex2, "Load"].Execute();
+eventHandlers.Handlers[zoneButton2, "Load"].Execute();
         }
-private void dorleBex2_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton2_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex2, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton2, "OnZoneControlClick"].Execute();
         }
-private void dorleBex3_Load(object sender, EventArgs e)
+private void zoneButton3_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex3, "Load"].Execute();
+eventHandlers.Handlers[zoneButton3, "Load"].Execute();
         }
-private void dorleBex3_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton3_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex3, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton3, "OnZoneControlClick"].Execute();
         }
-private void dorleBex4_Load(object sender, EventArgs e)
+private void zoneButton4_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex4, "Load"].Execute();
+eventHandlers.Handlers[zoneButton4, "Load"].Execute();
         }
-private void dorleBex4_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton4_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex4, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton4, "OnZoneControlClick"].Execute();
         }
-private void dorleBex5_Load(object sender, EventArgs e)
+private void zoneButton5_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex5, "Load"].Execute();
+eventHandlers.Handlers[zoneButton5, "Load"].Execute();
         }
-private void dorleBex5_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton5_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex5, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton5, "OnZoneControlClick"].Execute();
         }
-private void dorleBex6_Load(object sender, EventArgs e)
+private void zoneButton6_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex6, "Load"].Execute();
+eventHandlers.Handlers[zoneButton6, "Load"].Execute();
         }
-private void dorleBex6_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton6_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex6, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton6, "OnZoneControlClick"].Execute();
         }
-private void dorleBex7_Load(object sender, EventArgs e)
+private void zoneButton7_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex7, "Load"].Execute();
+eventHandlers.Handlers[zoneButton7, "Load"].Execute();
         }
-private void dorleBex7_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton7_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex7, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton7, "OnZoneControlClick"].Execute();
         }
-private void dorleBex8_Load(object sender, EventArgs e)
+private void zoneButton8_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex8, "Load"].Execute();
+eventHandlers.Handlers[zoneButton8, "Load"].Execute();
         }
-private void dorleBex8_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton8_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex8, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton8, "OnZoneControlClick"].Execute();
         }
-private void dorleBex9_Load(object sender, EventArgs e)
+private void zoneButton9_Load(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex9, "Load"].Execute();
+eventHandlers.Handlers[zoneButton9, "Load"].Execute();
         }
-private void dorleBex9_OnZoneControlClick(object sender, EventArgs e)
+private void zoneButton9_OnZoneControlClick(object sender, EventArgs e)
         {
-eventHandlers.Handlers[dorleBex9, "OnZoneControlClick"].Execute();
+eventHandlers.Handlers[zoneButton9, "OnZoneControlClick"].Execute();
         }
  private void StreamNet_RC__1__Renderer_In_OnAVModeChanged(object sender, EventArgs e)
         {
