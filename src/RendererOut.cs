@@ -10,7 +10,7 @@ public class RendererOut : BaseInPortInstance {
   }
   private PortInstance TCPPort {
     get {
-      if ((object)tcpPort == null) {
+      if (tcpPort == null) {
         tcpPort = sh.FindPortInstance(ProductInstance, "Tcp", "StreamNetCommConduit");
       }
       return tcpPort;
