@@ -503,7 +503,7 @@ public class RendererZoneControl: BaseInPortInstance
             set 
             { 
 
-                multiRoomSessionName = value;
+                UpdateMultiRoomSessionName = value;
             }
         }
 

@@ -15,8 +15,11 @@ namespace ZoneSelection.Tests
                 Panel.Zone(2).Volume_Raise();   // not registered
                 kitchen.Volume = 101;           // past 100
                 kitchen.Volume = 0;             // unchanged
+                int sessionNameChanges = 0;
+                kitchen.OnMultiRoomSessionNameChanged += (sender, e) => sessionNameChanges++;
                 kitchen.MultiRoomSession = true;
                 Assert.Equal("#@Kitchen#MULTIAUDIO JOIN {{All Rooms MultiRoom}}", peer.Next());
+                Assert.Equal(1, sessionNameChanges);    // the default name is told
 
                 peer.Send(":Kitchen#REPORT {{ currentSource=\"CD Player\" vol=\"70\" mute=\"1\"}}");
                 Panel.Pump(() => kitchen.SelectedSource == "CD Player");
