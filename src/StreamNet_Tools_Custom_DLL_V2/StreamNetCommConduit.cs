@@ -245,7 +245,8 @@ namespace StreamNet_Tools_Custom_DLL_V2
                     for (int i = 1; i <= MAX_SOURCES; i += 2)
                     {
                         string msg = string.Format("#MENU_LIST {0},{1},sources", i, i + 1);
-                        queue.Enqueue(msg);
+                        lock (queue)
+                            queue.Enqueue(msg);
                     }
                     StartQueueProcess();
 
@@ -255,7 +256,8 @@ namespace StreamNet_Tools_Custom_DLL_V2
                     for (int i = 1; i <= MAX_RENDERERS; i += 2)
                     {
                         string msg = string.Format("#MENU_LIST {0},{1},renderers", i, i + 1);
-                        queue.Enqueue(msg);
+                        lock (queue)
+                            queue.Enqueue(msg);
                     }
 
                     StartQueueProcess();
@@ -331,36 +333,48 @@ namespace StreamNet_Tools_Custom_DLL_V2
 
         private void StartQueueProcess()
         {
-            if (!queueResponseTimer.Enabled && queue.Count > 0)
+            lock (queue)
             {
-                queueResponseTimer.Interval = 1000; // 1 second
-                queueResponseTimer.Enabled = true;
-                queueResponseTimer.AutoReset = false;
+                if (!queueResponseTimer.Enabled && queue.Count > 0)
+                {
+                    queueResponseTimer.Interval = 1000; // 1 second
+                    queueResponseTimer.Enabled = true;
+                    queueResponseTimer.AutoReset = false;
 
-                SendMessage(queue.Dequeue());
+                    SendMessage(queue.Dequeue());
+                }
             }
         }
         private void StopQueueProcess()
         {
-            if (queueResponseTimer.Enabled)
+            lock (queue)
             {
-                queueResponseTimer.Enabled = false;
-                queue.Clear();
+                if (queueResponseTimer.Enabled)
+                {
+                    queueResponseTimer.Enabled = false;
+                    queue.Clear();
+                }
             }
         }
 
         private void GoodResponse()
         {
-            queueResponseTimer.Enabled = false;
-            StartQueueProcess();
+            lock (queue)
+            {
+                queueResponseTimer.Enabled = false;
+                StartQueueProcess();
+            }
         }
 
         private void ResponseTimeout(Object source, ElapsedEventArgs e)
         {
-            if (queueResponseTimer.Equals(source))
+            lock (queue)
             {
-                queueResponseTimer.Enabled = false;
-                StartQueueProcess();
+                if (queueResponseTimer.Equals(source))
+                {
+                    queueResponseTimer.Enabled = false;
+                    StartQueueProcess();
+                }
             }
         }
         #endregion
